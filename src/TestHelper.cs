@@ -27,7 +27,7 @@ namespace Melreza.DependentExtension1.Runtime
         {
             // Each call creates a new child scope, and disposing it at the end of the block
             // releases the services resolved from it.
-            using (var scope = _scopeFactory())
+            using (var scope = _scopeFactory().BeginLifetimeScope())
             {
                 // IPouet comes from the principal extension, so resolving it fails unless that
                 // extension registered it.
